@@ -2,6 +2,912 @@ namespace ASP {
     public partial class hosts_hosts_edit_aspx : global::hosts_hosts_edit {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public hosts_hosts_edit_aspx() {
+            ((global::System.Web.UI.Page)(this)).AppRelativeVirtualPath = "~/hosts/hosts_edit.aspx";
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control1() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            
+            @__ctrl = new System.Web.UI.LiteralControl("<!DOCTYPE html>\r\n<html>\r\n<head>\r\n    <title>Edit Host</title>\r\n</head>\r\n<body>\r\n    ");
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control2(Telerik.Web.UI.RadTabCollection @__ctrl) {
+            Telerik.Web.UI.RadTab @__ctrl1;
+            @__ctrl1 = new Telerik.Web.UI.RadTab();
+            @__ctrl1.Text = "Host Details";
+            @__ctrl.Add(@__ctrl1);
+
+            Telerik.Web.UI.RadTab @__ctrl2;
+            @__ctrl2 = new Telerik.Web.UI.RadTab();
+            @__ctrl2.Text = "Installed Software";
+            @__ctrl.Add(@__ctrl2);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadTabStrip __BuildControlRadTabStrip1() {
+            Telerik.Web.UI.RadTabStrip @__ctrl;
+            
+            @__ctrl = new Telerik.Web.UI.RadTabStrip();
+            this.RadTabStrip1 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            @__ctrl.ID = "RadTabStrip1";
+            
+            @__ctrl.MultiPageID = "RadMultiPage1";
+            this.__BuildControl__control2(@__ctrl.Tabs);
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control16() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n        <!-- Beginning of Host Details Tab -->\r\n        ");
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control17() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n<div style=\"padding: 15px;\">\r\n<table>\r\n<tr>\r\n<td>\r\n<table>\r\n<tr><td>");
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControlLabel5() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.Label5 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            @__ctrl.ID = "Label5";
+            
+            @__ctrl.Text = "Host Name";
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control18() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            
+            @__ctrl = new System.Web.UI.LiteralControl("</td><td>");
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControlHostName() {
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
+            
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.HostName = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            @__ctrl.ID = "HostName";
+            
+            @__ctrl.Width = System.Web.UI.WebControls.Unit.Pixel(300);
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control19() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            
+            @__ctrl = new System.Web.UI.LiteralControl("</td></tr>\r\n<tr><td>");
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControlLabel10() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.Label10 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            @__ctrl.ID = "Label10";
+            
+            @__ctrl.Text = "Tag";
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control20() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            
+            @__ctrl = new System.Web.UI.LiteralControl("</td><td>");
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControlTag() {
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
+            
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.Tag = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            @__ctrl.ID = "Tag";
+            
+            @__ctrl.Width = System.Web.UI.WebControls.Unit.Pixel(300);
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control21() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            
+            @__ctrl = new System.Web.UI.LiteralControl("</td></tr>\r\n<tr><td>");
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControlLabel12() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.Label12 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            @__ctrl.ID = "Label12";
+            
+            @__ctrl.Text = "Site";
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control22() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            
+            @__ctrl = new System.Web.UI.LiteralControl("</td><td>");
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadComboBox __BuildControlSites() {
+            Telerik.Web.UI.RadComboBox @__ctrl;
+            
+            @__ctrl = new Telerik.Web.UI.RadComboBox();
+            this.Sites = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            @__ctrl.ID = "Sites";
+            
+            @__ctrl.Width = System.Web.UI.WebControls.Unit.Pixel(300);
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control23() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            
+            @__ctrl = new System.Web.UI.LiteralControl("</td></tr>\r\n<tr><td>");
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControlLabel1() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.Label1 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            @__ctrl.ID = "Label1";
+            
+            @__ctrl.Text = "Host Type";
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control24() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            
+            @__ctrl = new System.Web.UI.LiteralControl("</td><td>");
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadComboBox __BuildControlHostTypes() {
+            Telerik.Web.UI.RadComboBox @__ctrl;
+            
+            @__ctrl = new Telerik.Web.UI.RadComboBox();
+            this.HostTypes = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            @__ctrl.ID = "HostTypes";
+            
+            @__ctrl.Width = System.Web.UI.WebControls.Unit.Pixel(300);
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control25() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            
+            @__ctrl = new System.Web.UI.LiteralControl("</td></tr>\r\n<tr><td>");
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControlLabel3() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.Label3 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            @__ctrl.ID = "Label3";
+            
+            @__ctrl.Text = "Operating System";
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control26() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            
+            @__ctrl = new System.Web.UI.LiteralControl("</td><td>");
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadComboBox __BuildControlOperatingSystems() {
+            Telerik.Web.UI.RadComboBox @__ctrl;
+            
+            @__ctrl = new Telerik.Web.UI.RadComboBox();
+            this.OperatingSystems = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            @__ctrl.ID = "OperatingSystems";
+            
+            @__ctrl.Width = System.Web.UI.WebControls.Unit.Pixel(300);
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control27() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            
+            @__ctrl = new System.Web.UI.LiteralControl("</td></tr>\r\n<tr><td>");
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControlLabel13() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.Label13 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            @__ctrl.ID = "Label13";
+            
+            @__ctrl.Text = "Internal IP";
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control28() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            
+            @__ctrl = new System.Web.UI.LiteralControl("</td><td>");
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControlInternalIP() {
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
+            
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.InternalIP = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            @__ctrl.ID = "InternalIP";
+            
+            @__ctrl.Width = System.Web.UI.WebControls.Unit.Pixel(150);
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control29() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            
+            @__ctrl = new System.Web.UI.LiteralControl("</td></tr>\r\n<tr><td>");
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControlLabel14() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.Label14 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            @__ctrl.ID = "Label14";
+            
+            @__ctrl.Text = "External IP";
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control30() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            
+            @__ctrl = new System.Web.UI.LiteralControl("</td><td>");
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControlExternalIP() {
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
+            
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.ExternalIP = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            @__ctrl.ID = "ExternalIP";
+            
+            @__ctrl.Width = System.Web.UI.WebControls.Unit.Pixel(150);
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control31() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            
+            @__ctrl = new System.Web.UI.LiteralControl("</td></tr>\r\n<tr><td>");
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControlLabel15() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.Label15 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            @__ctrl.ID = "Label15";
+            
+            @__ctrl.Text = "MAC Address";
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control32() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            
+            @__ctrl = new System.Web.UI.LiteralControl("</td><td>");
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControlMACAddress() {
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
+            
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.MACAddress = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            @__ctrl.ID = "MACAddress";
+            
+            @__ctrl.Width = System.Web.UI.WebControls.Unit.Pixel(150);
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control33() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            
+            @__ctrl = new System.Web.UI.LiteralControl("</td></tr>\r\n<tr><td>");
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControlLabel16() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.Label16 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            @__ctrl.ID = "Label16";
+            
+            @__ctrl.Text = "Virtual Machine";
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control34() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            
+            @__ctrl = new System.Web.UI.LiteralControl("</td><td>");
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.RadioButtonList __BuildControlVirtualMachine() {
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            
+            @__ctrl = new System.Web.UI.WebControls.RadioButtonList();
+            this.VirtualMachine = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            @__ctrl.ID = "VirtualMachine";
+            
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            
+            @__ctrl.Items.Add("Yes");
+            @__ctrl.Items.Add("No");
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control38() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            
+            @__ctrl = new System.Web.UI.LiteralControl("</td></tr>\r\n<tr><td>");
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControlLabel17() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.Label17 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            @__ctrl.ID = "Label17";
+            
+            @__ctrl.Text = "Virtual Machine Type";
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control39() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            
+            @__ctrl = new System.Web.UI.LiteralControl("</td><td>");
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.RadioButtonList __BuildControlVirtualMachineType() {
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            
+            @__ctrl = new System.Web.UI.WebControls.RadioButtonList();
+            this.VirtualMachineType = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            @__ctrl.ID = "VirtualMachineType";
+            
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            
+            @__ctrl.Items.Add("VMware");
+            @__ctrl.Items.Add("Hyper-V");
+            @__ctrl.Items.Add("Xen");
+            @__ctrl.Items.Add("KVM");
+            @__ctrl.Items.Add("Other");
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control47() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            
+            @__ctrl = new System.Web.UI.LiteralControl("</td></tr>\r\n<tr><td>");
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControlLabel4() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.Label4 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            @__ctrl.ID = "Label4";
+            
+            @__ctrl.Text = "Database Server Type";
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control48() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            
+            @__ctrl = new System.Web.UI.LiteralControl("</td><td>");
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.CheckBoxList __BuildControlDatabaseServerType() {
+            global::System.Web.UI.WebControls.CheckBoxList @__ctrl;
+            
+            @__ctrl = new System.Web.UI.WebControls.CheckBoxList();
+            this.DatabaseServerType = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            @__ctrl.ID = "DatabaseServerType";
+            
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            
+            @__ctrl.Items.Add("SQL Server");
+            @__ctrl.Items.Add("MySQL");
+            @__ctrl.Items.Add("Oracle");
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control53() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            
+            @__ctrl = new System.Web.UI.LiteralControl("</td></tr>\r\n<tr><td>");
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControlLabel9() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.Label9 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            @__ctrl.ID = "Label9";
+            
+            @__ctrl.Text = "SQL Instance Name";
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control54() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            
+            @__ctrl = new System.Web.UI.LiteralControl("</td><td>");
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControlSQLInstanceName() {
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
+            
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.SQLInstanceName = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            @__ctrl.ID = "SQLInstanceName";
+            
+            @__ctrl.Width = System.Web.UI.WebControls.Unit.Pixel(300);
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control55() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            
+            @__ctrl = new System.Web.UI.LiteralControl("</td></tr>\r\n<tr><td>");
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControlLabel2() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.Label2 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            @__ctrl.ID = "Label2";
+            
+            @__ctrl.Text = "Database Port Number";
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control56() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            
+            @__ctrl = new System.Web.UI.LiteralControl("</td><td>");
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControlDatabasePortNumber() {
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
+            
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.DatabasePortNumber = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            @__ctrl.ID = "DatabasePortNumber";
+            
+            @__ctrl.Width = System.Web.UI.WebControls.Unit.Pixel(60);
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control57() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            
+            @__ctrl = new System.Web.UI.LiteralControl("</td></tr>\r\n<tr><td>");
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControlLabel11() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.Label11 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            @__ctrl.ID = "Label11";
+            
+            @__ctrl.Text = "Heartbeat Time";
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control58() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            
+            @__ctrl = new System.Web.UI.LiteralControl("</td><td>");
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadComboBox __BuildControlHeartbeatHour() {
+            Telerik.Web.UI.RadComboBox @__ctrl;
+            
+            @__ctrl = new Telerik.Web.UI.RadComboBox();
+            this.HeartbeatHour = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            @__ctrl.ID = "HeartbeatHour";
+            
+            @__ctrl.Width = System.Web.UI.WebControls.Unit.Pixel(60);
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control84() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            
+            @__ctrl = new System.Web.UI.LiteralControl(" : ");
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadComboBox __BuildControlHeartbeatMinute() {
+            Telerik.Web.UI.RadComboBox @__ctrl;
+            
+            @__ctrl = new Telerik.Web.UI.RadComboBox();
+            this.HeartbeatMinute = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            @__ctrl.ID = "HeartbeatMinute";
+            
+            @__ctrl.Width = System.Web.UI.WebControls.Unit.Pixel(60);
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control146() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            
+            @__ctrl = new System.Web.UI.LiteralControl("</td></tr>\r\n<tr><td colspan=\"2\">\r\n<fieldset>\r\n<legend>Remote Connection</legend>\r\n<div>\r\n");
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControlLabel6() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.Label6 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            @__ctrl.ID = "Label6";
+            
+            @__ctrl.Text = "Remote Connection Type";
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control147() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            
+            @__ctrl = new System.Web.UI.LiteralControl("<br />\r\n");
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.RadioButtonList __BuildControlRemoteConnectionType() {
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            
+            @__ctrl = new System.Web.UI.WebControls.RadioButtonList();
+            this.RemoteConnectionType = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            @__ctrl.ID = "RemoteConnectionType";
+            
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            
+            @__ctrl.AutoPostBack = true;
+            
+            @__ctrl.Items.Add("RDP");
+            @__ctrl.Items.Add("SSH");
+            @__ctrl.Items.Add("Telnet");
+            @__ctrl.Items.Add("VNC");
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control154() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            
+            @__ctrl = new System.Web.UI.LiteralControl("<br />\r\n");
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControlLabel7() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.Label7 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            @__ctrl.ID = "Label7";
+            
+            @__ctrl.Text = "Remote Connection Port Number";
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control155() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            
+            @__ctrl = new System.Web.UI.LiteralControl("<br />\r\n");
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControlRemoteConnectionPortNumber() {
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
+            
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.RemoteConnectionPortNumber = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            @__ctrl.ID = "RemoteConnectionPortNumber";
+            
+            @__ctrl.Width = System.Web.UI.WebControls.Unit.Pixel(60);
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control156() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control157() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Image __BuildControlImage5() {
+            global::System.Web.UI.WebControls.Image @__ctrl;
+            
+            @__ctrl = new System.Web.UI.WebControls.Image();
+            this.Image5 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            @__ctrl.ID = "Image5";
+            
+            @__ctrl.ImageUrl = "~/images/alert.gif";
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control158() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            
+            @__ctrl = new System.Web.UI.LiteralControl(" Telnet sends the user name and password across the network unencrypted.\r\n");
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlTelnetAlert() {
             global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
             
@@ -748,6 +1654,132 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 29789, 10, true });
 
             return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ValidationSummary __BuildControlValidationSummary1() {
+            global::System.Web.UI.WebControls.ValidationSummary @__ctrl;
+            
+            @__ctrl = new System.Web.UI.WebControls.ValidationSummary();
+            this.ValidationSummary1 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            @__ctrl.ID = "ValidationSummary1";
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlForm __BuildControlform1() {
+            global::System.Web.UI.HtmlControls.HtmlForm @__ctrl;
+            
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlForm();
+            this.form1 = @__ctrl;
+            
+            @__ctrl.ID = "form1";
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
+
+            Telerik.Web.UI.RadTabStrip @__ctrl1;
+            @__ctrl1 = this.__BuildControlRadTabStrip1();
+            @__parser.AddParsedSubObject(@__ctrl1);
+
+            Telerik.Web.UI.RadMultiPage @__ctrl2;
+            @__ctrl2 = this.__BuildControlRadMultiPage1();
+            @__parser.AddParsedSubObject(@__ctrl2);
+
+            System.Web.UI.LiteralControl @__ctrl3;
+            @__ctrl3 = this.__BuildControl__control166();
+            @__parser.AddParsedSubObject(@__ctrl3);
+
+            System.Web.UI.WebControls.LinkButton @__ctrl4;
+            @__ctrl4 = this.__BuildControlSaveButton();
+            @__parser.AddParsedSubObject(@__ctrl4);
+
+            System.Web.UI.LiteralControl @__ctrl5;
+            @__ctrl5 = this.__BuildControl__control167();
+            @__parser.AddParsedSubObject(@__ctrl5);
+
+            System.Web.UI.WebControls.LinkButton @__ctrl6;
+            @__ctrl6 = this.__BuildControlCancelButton();
+            @__parser.AddParsedSubObject(@__ctrl6);
+
+            System.Web.UI.LiteralControl @__ctrl7;
+            @__ctrl7 = this.__BuildControl__control168();
+            @__parser.AddParsedSubObject(@__ctrl7);
+
+            System.Web.UI.WebControls.RequiredFieldValidator @__ctrl8;
+            @__ctrl8 = this.__BuildControlRequiredFieldValidator1();
+            @__parser.AddParsedSubObject(@__ctrl8);
+
+            System.Web.UI.LiteralControl @__ctrl9;
+            @__ctrl9 = this.__BuildControl__control169();
+            @__parser.AddParsedSubObject(@__ctrl9);
+
+            System.Web.UI.WebControls.RequiredFieldValidator @__ctrl10;
+            @__ctrl10 = this.__BuildControlRequiredFieldValidator2();
+            @__parser.AddParsedSubObject(@__ctrl10);
+
+            System.Web.UI.LiteralControl @__ctrl11;
+            @__ctrl11 = this.__BuildControl__control170();
+            @__parser.AddParsedSubObject(@__ctrl11);
+
+            System.Web.UI.WebControls.RegularExpressionValidator @__ctrl12;
+            @__ctrl12 = this.__BuildControlRegularExpressionValidator2();
+            @__parser.AddParsedSubObject(@__ctrl12);
+
+            System.Web.UI.LiteralControl @__ctrl13;
+            @__ctrl13 = this.__BuildControl__control171();
+            @__parser.AddParsedSubObject(@__ctrl13);
+
+            System.Web.UI.WebControls.RegularExpressionValidator @__ctrl14;
+            @__ctrl14 = this.__BuildControlRegularExpressionValidator1();
+            @__parser.AddParsedSubObject(@__ctrl14);
+
+            System.Web.UI.LiteralControl @__ctrl15;
+            @__ctrl15 = this.__BuildControl__control172();
+            @__parser.AddParsedSubObject(@__ctrl15);
+
+            System.Web.UI.WebControls.ValidationSummary @__ctrl16;
+            @__ctrl16 = this.__BuildControlValidationSummary1();
+            @__parser.AddParsedSubObject(@__ctrl16);
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control173() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n</body>\r\n</html>\r\n");
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControlTree(hosts_hosts_edit_aspx @__ctrl) {
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
+
+            System.Web.UI.LiteralControl @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control1();
+            @__parser.AddParsedSubObject(@__ctrl1);
+
+            System.Web.UI.HtmlControls.HtmlForm @__ctrl2;
+            @__ctrl2 = this.__BuildControlform1();
+            @__parser.AddParsedSubObject(@__ctrl2);
+
+            System.Web.UI.LiteralControl @__ctrl3;
+            @__ctrl3 = this.__BuildControl__control173();
+            @__parser.AddParsedSubObject(@__ctrl3);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            this.__BuildControlTree(this);
+        }
+        
+        // Visual Studio's Page Inspector takes this data; it is not attached here, so there is nobody to hand it to.
+        private void __PageInspector_SetTraceData(object[] data) {
         }
     }
 }
