@@ -7,7 +7,7 @@ PORT=${PORT:-8080}
 root=$PWD/build/site
 rm -rf build && mkdir -p build
 dotnet build src -c Release -o "$root/bin"
-cp -r src/web.config src/images "$root"
+cp -r src/web.config src/App_Data src/images "$root"
 cat > build/nginx.conf <<CONF
 pid $PWD/build/nginx.pid;
 error_log $PWD/build/nginx.log;

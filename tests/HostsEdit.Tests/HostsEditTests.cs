@@ -51,4 +51,73 @@ public class HostsEditTests
         foreach (string id in new[] { "HostName", "Tag", "Sites", "HostTypes", "OperatingSystems", "InternalIP", "ExternalIP", "MACAddress", "VirtualMachine", "VirtualMachineType", "DatabaseServerType", "SQLInstanceName", "DatabasePortNumber", "HeartbeatHour", "HeartbeatMinute", "RemoteConnectionType", "RemoteConnectionPortNumber", "RemoteConnectionParameters", "Software" })
             Assert.Contains("id=\"" + id + "\"", page);
     }
+
+    [Fact]
+    public async Task OpeningAHostShowsItsStoredValues()
+    {
+        var form = Form(await Open(2));
+        Assert.Equal("db01", form["HostName"]);
+        Assert.Equal("2", form["Sites"]);
+        Assert.Equal("3", form["OperatingSystems"]);
+        Assert.Equal("No", form["VirtualMachine"]);
+        Assert.Equal(new[] { "DatabaseServerType$1", "DatabaseServerType$2" }, form.Keys.Where(key => key.StartsWith("DatabaseServerType")));
+        Assert.Equal("23", form["HeartbeatHour"]);
+        Assert.Equal("05", form["HeartbeatMinute"]);
+        Assert.Equal("MySQL 8.0\nOracle Database 19c", form["Software"]);
+    }
+
+    [Fact]
+    public async Task ClickingATabShowsOnlyItsPageView()
+    {
+        string page = await Open(1);
+        Assert.Contains("id=\"SoftwarePage\" style=\"display:none;\"", page);
+        page = await Post(page, "RadTabStrip1", "1");
+        Assert.Contains("id=\"HostDetailsPage\" style=\"display:none;\"", page);
+        Assert.Contains("id=\"SoftwarePage\">", page);
+    }
+
+    [Fact]
+    public async Task SavingWritesBothTabsBackToTheHost()
+    {
+        string page = await Open(1);
+        await Post(page, "SaveButton", "", ("HostName", "web02"), ("OperatingSystems", "2"), ("DatabaseServerType$0", null), ("DatabaseServerType$2", "Oracle"), ("Software", "IIS 10\nnginx 1.22"));
+        var form = Form(await Open(1));
+        Assert.Equal("web02", form["HostName"]);
+        Assert.Equal("2", form["OperatingSystems"]);
+        Assert.Equal(new[] { "DatabaseServerType$2" }, form.Keys.Where(key => key.StartsWith("DatabaseServerType")));
+        Assert.Equal("IIS 10\nnginx 1.22", form["Software"]);
+    }
+
+    [Fact]
+    public async Task CancelWritesNothingAndShowsTheStoredHost()
+    {
+        string page = await Open(1);
+        string shown = await Post(page, "CancelButton", "", ("HostName", "changed"), ("Software", "changed"));
+        Assert.Equal(Form(page)["HostName"], Form(shown)["HostName"]);
+        var stored = Form(await Open(1));
+        Assert.Equal(Form(page)["HostName"], stored["HostName"]);
+        Assert.Equal(Form(page)["Software"], stored["Software"]);
+    }
+
+    [Theory]
+    [InlineData("HostName", "", "Host Name is a required field")]
+    [InlineData("RemoteConnectionPortNumber", "abc", "Please enter a positive integer value for the Remote Connection Port Number field")]
+    public async Task AMistakeSavesNothingAndTheSummaryShowsIt(string field, string value, string message)
+    {
+        string page = await Open(2);
+        string shown = await Post(page, "SaveButton", "", (field, value), ("Tag", "not saved"));
+        Assert.Matches("id=\"ValidationSummary1\"[^>]*>\\s*<ul>\\s*<li>" + message + "</li>", shown);
+        Assert.Equal(Form(page)["Tag"], Form(await Open(2))["Tag"]);
+    }
+
+    [Fact]
+    public async Task TheTelnetAlertShowsOnlyForTelnet()
+    {
+        string page = await Open(2);
+        Assert.Contains("id=\"TelnetAlert\"", page);
+        page = await Post(page, "RemoteConnectionType$1", "", ("RemoteConnectionType", "SSH"));
+        Assert.DoesNotContain("id=\"TelnetAlert\"", page);
+        page = await Post(page, "RemoteConnectionType$2", "", ("RemoteConnectionType", "Telnet"));
+        Assert.Contains("id=\"TelnetAlert\"", page);
+    }
 }
